@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Reflection;
 using MineChat.Languages;
 using Xunit;
 
@@ -40,5 +41,37 @@ public class AppResourcesTests
             AppResources.ResourceManager.GetString("tile_litpumpkin_name", AppResources.Culture));
         Assert.Equal("Jack o'Lantern", AppResources.ResourceManager.GetString("tile_litpumpkin_name", AppResources.Culture));
         Assert.Null(AppResources.ResourceManager.GetString("no_such_key", AppResources.Culture));
+    }
+
+    private static IEnumerable<(string Name, string? Value)> AllStrings() =>
+        typeof(AppResources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+            .Where(property => property.PropertyType == typeof(string))
+            .Select(property => (property.Name, (string?)property.GetValue(null)));
+
+    [Fact]
+    public void EveryPropertyReturnsANonEmptyString()
+    {
+        Assert.Equal(2371, AllStrings().Count());
+        Assert.Empty(AllStrings().Where(s => string.IsNullOrEmpty(s.Value)).Select(s => s.Name));
+    }
+
+    [Fact]
+    public void EveryValueIsAValidCompositeFormat()
+    {
+        var arguments = Enumerable.Range(0, 10).Select(i => (object)i).ToArray();
+        Assert.Empty(AllStrings().Where(s => !Formats(s.Value, arguments)).Select(s => s.Name));
+    }
+
+    private static bool Formats(string? value, object[] arguments)
+    {
+        try
+        {
+            string.Format(value!, arguments);
+            return true;
+        }
+        catch (Exception e) when (e is FormatException or ArgumentNullException)
+        {
+            return false;
+        }
     }
 }
