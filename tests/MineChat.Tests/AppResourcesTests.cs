@@ -37,9 +37,9 @@ public class AppResourcesTests
     [Fact]
     public void LookupByKeyMatchesTheTypedPropertyAndGivesNullForAnUnknownKey()
     {
-        Assert.Equal(AppResources.tile_litpumpkin_name,
-            AppResources.ResourceManager.GetString("tile_litpumpkin_name", AppResources.Culture));
-        Assert.Equal("Jack o'Lantern", AppResources.ResourceManager.GetString("tile_litpumpkin_name", AppResources.Culture));
+        var byKey = AppResources.ResourceManager.GetString("tile_litpumpkin_name", AppResources.Culture);
+        Assert.Equal(AppResources.tile_litpumpkin_name, byKey);
+        Assert.Equal("Jack o'Lantern", byKey);
         Assert.Null(AppResources.ResourceManager.GetString("no_such_key", AppResources.Culture));
     }
 
@@ -51,8 +51,9 @@ public class AppResourcesTests
     [Fact]
     public void EveryPropertyReturnsANonEmptyString()
     {
-        Assert.Equal(2371, AllStrings().Count());
-        Assert.Empty(AllStrings().Where(s => string.IsNullOrEmpty(s.Value)).Select(s => s.Name));
+        var strings = AllStrings().ToList();
+        Assert.Equal(2371, strings.Count);
+        Assert.Empty(strings.Where(s => string.IsNullOrEmpty(s.Value)).Select(s => s.Name));
     }
 
     [Fact]
